@@ -21,6 +21,34 @@ namespace EvvaRen
 {
 	public partial class ERECERREVRMAILJJSG2013
 	{
+		private static Hashtable kXOykXipUc;
+
+		/// <summary>
+		/// The character set of the mail being read, empty until one is known.
+		/// </summary>
+		public static string CharSetInfo;
+
+		private static bool MOuyzb3ZW5;
+
+		private static List<string> CWP7T3uKGo;
+
+		/// <summary>
+		/// The mailbox tables found so far.
+		/// </summary>
+		public static List<ExMailBoxTableList> AllTableList;
+
+		private static Hashtable p8G7pKZNs7;
+
+		private static string l3P7l2fN3f;
+
+		private static string hQV7hA3w1P;
+
+		private static string[] cIc75y5A3R;
+
+		private static string[] tZ47YmVIlZ;
+
+		private static string[] BIV7EOgjLK;
+
 		/// <summary>
 		/// Runs once per AppDomain, before the first static member of this class is used. Every
 		/// field set here starts from this state, and nothing here reads any of them, so the order

@@ -1,0 +1,9 @@
+namespace EvvaRen
+{
+	/// <summary>
+	/// One mailbox table, as held in ERECERREVRMAILJJSG2013.AllTableList.
+	/// </summary>
+	public class ExMailBoxTableList
+	{
+	}
+}
