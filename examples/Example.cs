@@ -5,7 +5,8 @@ namespace EvvaRen.Examples
 	public static class Example
 	{
 		/// <summary>
-		/// Prints the shared state that the first use of ERECERREVRMAILJJSG2013 sets up, then adds one mailbox table.
+		/// Prints the shared state that the first use of ERECERREVRMAILJJSG2013 sets up, then adds
+		/// one mailbox table.
 		/// </summary>
 		public static void Main()
 		{

@@ -5,7 +5,8 @@ namespace EvvaRen.Tests
 	public class SharedStateTests
 	{
 		/// <summary>
-		/// The first use of the class runs its static constructor, which leaves the shared state empty.
+		/// The first use of the class runs its static constructor, which leaves the shared state
+		/// empty.
 		/// </summary>
 		[Fact]
 		public void FirstUseLeavesSharedStateEmpty()
